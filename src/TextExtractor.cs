@@ -8,16 +8,14 @@ internal class TextExtractor
 	/// </summary>
 	public static string ExtractBetween(string source, string start, string end)
 	{
-		bool startMissing = !source.Contains(start);
 		string text;
-		if (startMissing)
+		if (!source.Contains(start))
 		{
 			text = string.Empty;
 		}
 		else
 		{
-			bool endMissing = !source.Contains(end);
-			if (endMissing)
+			if (!source.Contains(end))
 			{
 				text = string.Empty;
 			}
@@ -25,8 +23,7 @@ internal class TextExtractor
 			{
 				int startIndex = source.IndexOf(start) + start.Length;
 				int endIndex = source.IndexOf(end, startIndex);
-				bool notFound = endIndex == -1;
-				if (notFound)
+				if (endIndex == -1)
 				{
 					text = "";
 				}
@@ -34,8 +31,7 @@ internal class TextExtractor
 				{
 					// An empty end matches at startIndex, so this takes the whole remainder
 					// instead.
-					bool flag = end == "";
-					if (flag)
+					if (end == "")
 					{
 						text = source.Substring(startIndex);
 					}
